@@ -4,6 +4,169 @@ namespace SmartRestaurant
 	{
 		public partial class customer1DataTable : global::System.Data.TypedTableBase<customer1Row>
 		{
+			private global::System.Data.DataColumn columnID;
+
+			private global::System.Data.DataColumn columncustname;
+
+			private global::System.Data.DataColumn columnaddress;
+
+			private global::System.Data.DataColumn columncity;
+
+			private global::System.Data.DataColumn columnpin;
+
+			private global::System.Data.DataColumn columnphone;
+
+			private global::System.Data.DataColumn columnbalance;
+
+			private global::System.Data.DataColumn columnDeposite;
+
+			private global::System.Data.DataColumn columnbalance1;
+
+			private global::System.Data.DataColumn columnDeposite1;
+
+			private RestaurantDBDataSet.customer1RowChangeEventHandler xw;
+
+			private RestaurantDBDataSet.customer1RowChangeEventHandler xx;
+
+			private RestaurantDBDataSet.customer1RowChangeEventHandler xy;
+
+			private RestaurantDBDataSet.customer1RowChangeEventHandler xz;
+
+			[global::System.Diagnostics.DebuggerNonUserCode]
+			public customer1DataTable()
+			{
+				this.TableName = "customer1";
+				this.BeginInit();
+				this.InitClass();
+				this.EndInit();
+			}
+
+			[global::System.Diagnostics.DebuggerNonUserCode]
+			internal customer1DataTable(global::System.Data.DataTable table)
+			{
+				this.TableName = table.TableName;
+				if (table.CaseSensitive != table.DataSet.CaseSensitive)
+				{
+					this.CaseSensitive = table.CaseSensitive;
+				}
+				if (table.Locale.ToString() != table.DataSet.Locale.ToString())
+				{
+					this.Locale = table.Locale;
+				}
+				if (table.Namespace != table.DataSet.Namespace)
+				{
+					this.Namespace = table.Namespace;
+				}
+				this.Prefix = table.Prefix;
+				this.MinimumCapacity = table.MinimumCapacity;
+			}
+
+			[global::System.Diagnostics.DebuggerNonUserCode]
+			protected customer1DataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : base(info, context)
+			{
+				this.InitVars();
+			}
+
+			[global::System.Diagnostics.DebuggerNonUserCode]
+			public global::System.Data.DataColumn IDColumn
+			{
+				get
+				{
+					return this.columnID;
+				}
+			}
+
+			[global::System.Diagnostics.DebuggerNonUserCode]
+			public global::System.Data.DataColumn custnameColumn
+			{
+				get
+				{
+					return this.columncustname;
+				}
+			}
+
+			[global::System.Diagnostics.DebuggerNonUserCode]
+			public global::System.Data.DataColumn addressColumn
+			{
+				get
+				{
+					return this.columnaddress;
+				}
+			}
+
+			[global::System.Diagnostics.DebuggerNonUserCode]
+			public global::System.Data.DataColumn cityColumn
+			{
+				get
+				{
+					return this.columncity;
+				}
+			}
+
+			[global::System.Diagnostics.DebuggerNonUserCode]
+			public global::System.Data.DataColumn pinColumn
+			{
+				get
+				{
+					return this.columnpin;
+				}
+			}
+
+			[global::System.Diagnostics.DebuggerNonUserCode]
+			public global::System.Data.DataColumn phoneColumn
+			{
+				get
+				{
+					return this.columnphone;
+				}
+			}
+
+			[global::System.Diagnostics.DebuggerNonUserCode]
+			public global::System.Data.DataColumn balanceColumn
+			{
+				get
+				{
+					return this.columnbalance;
+				}
+			}
+
+			[global::System.Diagnostics.DebuggerNonUserCode]
+			public global::System.Data.DataColumn DepositeColumn
+			{
+				get
+				{
+					return this.columnDeposite;
+				}
+			}
+
+			[global::System.Diagnostics.DebuggerNonUserCode]
+			public global::System.Data.DataColumn balance1Column
+			{
+				get
+				{
+					return this.columnbalance1;
+				}
+			}
+
+			[global::System.Diagnostics.DebuggerNonUserCode]
+			public global::System.Data.DataColumn Deposite1Column
+			{
+				get
+				{
+					return this.columnDeposite1;
+				}
+			}
+
+			[global::System.Diagnostics.DebuggerNonUserCode]
+			[global::System.ComponentModel.Browsable(false)]
+			public int Count
+			{
+				get
+				{
+					return this.Rows.Count;
+				}
+			}
+
 			[global::System.Diagnostics.DebuggerNonUserCode]
 			public customer1Row this[int index]
 			{
@@ -870,6 +1033,261 @@ namespace SmartRestaurant
 				{
 					this.staff1RowChangingHandler -= value;
 				}
+			}
+
+			public event staff1RowChangeEventHandler staff1RowChanged
+			{
+				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+				add
+				{
+					this.staff1RowChangedHandler += value;
+				}
+				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+				remove
+				{
+					this.staff1RowChangedHandler -= value;
+				}
+			}
+
+			public event staff1RowChangeEventHandler staff1RowDeleting
+			{
+				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+				add
+				{
+					this.staff1RowDeletingHandler += value;
+				}
+				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+				remove
+				{
+					this.staff1RowDeletingHandler -= value;
+				}
+			}
+
+			public event staff1RowChangeEventHandler staff1RowDeleted
+			{
+				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+				add
+				{
+					this.staff1RowDeletedHandler += value;
+				}
+				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+				remove
+				{
+					this.staff1RowDeletedHandler -= value;
+				}
+			}
+
+			[global::System.Diagnostics.DebuggerNonUserCode]
+			public void Addstaff1Row(staff1Row row)
+			{
+				this.Rows.Add(row);
+			}
+
+			[global::System.Diagnostics.DebuggerNonUserCode]
+			public staff1Row Addstaff1Row(int ID, string EmployeeName, string address, string city, string pin, string phone, int salary, int balance, int Status)
+			{
+				staff1Row staff1Row = (staff1Row)this.NewRow();
+				staff1Row.ItemArray = new object[]
+				{
+					ID,
+					EmployeeName,
+					address,
+					city,
+					pin,
+					phone,
+					salary,
+					balance,
+					Status
+				};
+				this.Rows.Add(staff1Row);
+				return staff1Row;
+			}
+
+			[global::System.Diagnostics.DebuggerNonUserCode]
+			public override global::System.Data.DataTable Clone()
+			{
+				RestaurantDBDataSet.staff1DataTable staff1DataTable = (RestaurantDBDataSet.staff1DataTable)base.Clone();
+				staff1DataTable.InitVars();
+				return staff1DataTable;
+			}
+
+			[global::System.Diagnostics.DebuggerNonUserCode]
+			protected override global::System.Data.DataTable CreateInstance()
+			{
+				return new RestaurantDBDataSet.staff1DataTable();
+			}
+
+			[global::System.Diagnostics.DebuggerNonUserCode]
+			internal void InitVars()
+			{
+				this.columnID = base.Columns["ID"];
+				this.columnEmployeeName = base.Columns["EmployeeName"];
+				this.columnaddress = base.Columns["address"];
+				this.columncity = base.Columns["city"];
+				this.columnpin = base.Columns["pin"];
+				this.columnphone = base.Columns["phone"];
+				this.columnsalary = base.Columns["salary"];
+				this.columnbalance = base.Columns["balance"];
+				this.columnStatus = base.Columns["Status"];
+			}
+
+			[global::System.Diagnostics.DebuggerNonUserCode]
+			private void InitClass()
+			{
+				this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
+				base.Columns.Add(this.columnID);
+				this.columnEmployeeName = new global::System.Data.DataColumn("EmployeeName", typeof(string), null, global::System.Data.MappingType.Element);
+				base.Columns.Add(this.columnEmployeeName);
+				this.columnaddress = new global::System.Data.DataColumn("address", typeof(string), null, global::System.Data.MappingType.Element);
+				base.Columns.Add(this.columnaddress);
+				this.columncity = new global::System.Data.DataColumn("city", typeof(string), null, global::System.Data.MappingType.Element);
+				base.Columns.Add(this.columncity);
+				this.columnpin = new global::System.Data.DataColumn("pin", typeof(string), null, global::System.Data.MappingType.Element);
+				base.Columns.Add(this.columnpin);
+				this.columnphone = new global::System.Data.DataColumn("phone", typeof(string), null, global::System.Data.MappingType.Element);
+				base.Columns.Add(this.columnphone);
+				this.columnsalary = new global::System.Data.DataColumn("salary", typeof(int), null, global::System.Data.MappingType.Element);
+				base.Columns.Add(this.columnsalary);
+				this.columnbalance = new global::System.Data.DataColumn("balance", typeof(int), null, global::System.Data.MappingType.Element);
+				base.Columns.Add(this.columnbalance);
+				this.columnStatus = new global::System.Data.DataColumn("Status", typeof(int), null, global::System.Data.MappingType.Element);
+				base.Columns.Add(this.columnStatus);
+			}
+
+			[global::System.Diagnostics.DebuggerNonUserCode]
+			public staff1Row Newstaff1Row()
+			{
+				return (staff1Row)this.NewRow();
+			}
+
+			[global::System.Diagnostics.DebuggerNonUserCode]
+			protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder)
+			{
+				return new staff1Row(builder);
+			}
+
+			[global::System.Diagnostics.DebuggerNonUserCode]
+			protected override global::System.Type GetRowType()
+			{
+				return typeof(staff1Row);
+			}
+
+			[global::System.Diagnostics.DebuggerNonUserCode]
+			protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e)
+			{
+				base.OnRowChanged(e);
+				if (this.staff1RowChangedHandler != null)
+				{
+					this.staff1RowChangedHandler(this, new staff1RowChangeEvent((staff1Row)e.Row, e.Action));
+				}
+			}
+
+			[global::System.Diagnostics.DebuggerNonUserCode]
+			protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e)
+			{
+				base.OnRowChanging(e);
+				if (this.staff1RowChangingHandler != null)
+				{
+					this.staff1RowChangingHandler(this, new staff1RowChangeEvent((staff1Row)e.Row, e.Action));
+				}
+			}
+
+			[global::System.Diagnostics.DebuggerNonUserCode]
+			protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e)
+			{
+				base.OnRowDeleted(e);
+				if (this.staff1RowDeletedHandler != null)
+				{
+					this.staff1RowDeletedHandler(this, new staff1RowChangeEvent((staff1Row)e.Row, e.Action));
+				}
+			}
+
+			[global::System.Diagnostics.DebuggerNonUserCode]
+			protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e)
+			{
+				base.OnRowDeleting(e);
+				if (this.staff1RowDeletingHandler != null)
+				{
+					this.staff1RowDeletingHandler(this, new staff1RowChangeEvent((staff1Row)e.Row, e.Action));
+				}
+			}
+
+			[global::System.Diagnostics.DebuggerNonUserCode]
+			public void Removestaff1Row(staff1Row row)
+			{
+				this.Rows.Remove(row);
+			}
+
+			[global::System.Diagnostics.DebuggerNonUserCode]
+			public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs)
+			{
+				global::System.Xml.Schema.XmlSchemaComplexType xmlSchemaComplexType = new global::System.Xml.Schema.XmlSchemaComplexType();
+				global::System.Xml.Schema.XmlSchemaSequence xmlSchemaSequence = new global::System.Xml.Schema.XmlSchemaSequence();
+				RestaurantDBDataSet restaurantDBDataSet = new RestaurantDBDataSet();
+				global::System.Xml.Schema.XmlSchemaAny xmlSchemaAny = new global::System.Xml.Schema.XmlSchemaAny();
+				xmlSchemaAny.Namespace = "http://www.w3.org/2001/XMLSchema";
+				xmlSchemaAny.MinOccurs = new decimal(0);
+				xmlSchemaAny.MaxOccurs = decimal.MaxValue;
+				xmlSchemaAny.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+				xmlSchemaSequence.Items.Add(xmlSchemaAny);
+				xmlSchemaAny = new global::System.Xml.Schema.XmlSchemaAny();
+				xmlSchemaAny.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
+				xmlSchemaAny.MinOccurs = new decimal(1);
+				xmlSchemaAny.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+				xmlSchemaSequence.Items.Add(xmlSchemaAny);
+				xmlSchemaComplexType.Attributes.Add(new global::System.Xml.Schema.XmlSchemaAttribute
+				{
+					Name = "namespace",
+					FixedValue = restaurantDBDataSet.Namespace
+				});
+				xmlSchemaComplexType.Attributes.Add(new global::System.Xml.Schema.XmlSchemaAttribute
+				{
+					Name = "tableTypeName",
+					FixedValue = "staff1DataTable"
+				});
+				xmlSchemaComplexType.Particle = xmlSchemaSequence;
+				global::System.Xml.Schema.XmlSchema schemaSerializable = restaurantDBDataSet.GetSchemaSerializable();
+				if (xs.Contains(schemaSerializable.TargetNamespace))
+				{
+					global::System.IO.MemoryStream memoryStream = new global::System.IO.MemoryStream();
+					global::System.IO.MemoryStream memoryStream2 = new global::System.IO.MemoryStream();
+					try
+					{
+						schemaSerializable.Write(memoryStream);
+						global::System.Collections.IEnumerator enumerator = xs.Schemas(schemaSerializable.TargetNamespace).GetEnumerator();
+						while (enumerator.MoveNext())
+						{
+							global::System.Xml.Schema.XmlSchema xmlSchema = (global::System.Xml.Schema.XmlSchema)enumerator.Current;
+							memoryStream2.SetLength(0L);
+							xmlSchema.Write(memoryStream2);
+							if (memoryStream.Length == memoryStream2.Length)
+							{
+								memoryStream.Position = 0L;
+								memoryStream2.Position = 0L;
+								while (memoryStream.Position != memoryStream.Length && memoryStream.ReadByte() == memoryStream2.ReadByte())
+								{
+								}
+								if (memoryStream.Position == memoryStream.Length)
+								{
+									return xmlSchemaComplexType;
+								}
+							}
+						}
+					}
+					finally
+					{
+						if (memoryStream != null)
+						{
+							memoryStream.Close();
+						}
+						if (memoryStream2 != null)
+						{
+							memoryStream2.Close();
+						}
+					}
+				}
+				xs.Add(schemaSerializable);
+				return xmlSchemaComplexType;
 			}
 		}
 	}

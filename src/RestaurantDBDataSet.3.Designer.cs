@@ -9,6 +9,14 @@ namespace SmartRestaurant {
         ///Represents strongly named DataRow class.
         ///</summary>
         public partial class staffRow : global::System.Data.DataRow {
+            
+            private staffDataTable tablestaff;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal staffRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tablestaff = ((staffDataTable)(this.Table));
+            }
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public empSalaryRow[] GetempSalaryRows() {
                 if ((this.Table.ChildRelations["staffempSalary"] == null)) {

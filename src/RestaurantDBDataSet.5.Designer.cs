@@ -8,6 +8,14 @@ namespace SmartRestaurant {
         ///</summary>
         public partial class QueryCustomerBillFinalRow : global::System.Data.DataRow {
             
+            private QueryCustomerBillFinalDataTable tableQueryCustomerBillFinal;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal QueryCustomerBillFinalRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableQueryCustomerBillFinal = ((QueryCustomerBillFinalDataTable)(this.Table));
+            }
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string tableno {
                 get {
