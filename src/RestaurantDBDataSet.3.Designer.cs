@@ -17,6 +17,7 @@ namespace SmartRestaurant {
                     base(rb) {
                 this.tablestaff = ((staffDataTable)(this.Table));
             }
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public empSalaryRow[] GetempSalaryRows() {
                 if ((this.Table.ChildRelations["staffempSalary"] == null)) {

@@ -478,6 +478,7 @@ namespace SmartRestaurant {
                     base(rb) {
                 this.tablePurchaseBill = ((PurchaseBillDataTable)(this.Table));
             }
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int Amount {
                 get {
