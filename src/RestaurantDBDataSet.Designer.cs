@@ -427,7 +427,6 @@ namespace SmartRestaurant {
 
         public delegate void staff1RowChangeEventHandler(object sender, staff1RowChangeEvent e);
 
-
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         protected override void ReadXmlSerializable(global::System.Xml.XmlReader reader) {
