@@ -959,13 +959,13 @@ namespace SmartRestaurant {
             
             private global::System.Data.DataColumn columnFaxNo;
 
-            private AboutRestaurantRowChangeEventHandler AboutRestaurantRowChanged;
+            public event AboutRestaurantRowChangeEventHandler AboutRestaurantRowChanged;
 
-            private AboutRestaurantRowChangeEventHandler AboutRestaurantRowChanging;
+            public event AboutRestaurantRowChangeEventHandler AboutRestaurantRowChanging;
 
-            private AboutRestaurantRowChangeEventHandler AboutRestaurantRowDeleted;
+            public event AboutRestaurantRowChangeEventHandler AboutRestaurantRowDeleted;
 
-            private AboutRestaurantRowChangeEventHandler AboutRestaurantRowDeleting;
+            public event AboutRestaurantRowChangeEventHandler AboutRestaurantRowDeleting;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public AboutRestaurantDataTable() {
@@ -1092,6 +1092,38 @@ namespace SmartRestaurant {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(AboutRestaurantRow);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.AboutRestaurantRowChanged != null)) {
+                    this.AboutRestaurantRowChanged(this, new AboutRestaurantRowChangeEvent(((AboutRestaurantRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.AboutRestaurantRowChanging != null)) {
+                    this.AboutRestaurantRowChanging(this, new AboutRestaurantRowChangeEvent(((AboutRestaurantRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.AboutRestaurantRowDeleted != null)) {
+                    this.AboutRestaurantRowDeleted(this, new AboutRestaurantRowChangeEvent(((AboutRestaurantRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.AboutRestaurantRowDeleting != null)) {
+                    this.AboutRestaurantRowDeleting(this, new AboutRestaurantRowChangeEvent(((AboutRestaurantRow)(e.Row)), e.Action));
+                }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.IO;
 using System.Linq;
@@ -44,6 +45,28 @@ namespace SmartRestaurant.Tests {
             Assert.True(staff.IsEmployeeNameNull());
             staff.SetsalaryNull();
             Assert.Throws<StrongTypingException>(() => staff.salary);
+        }
+
+        [Fact]
+        public void AboutRestaurantRaisesItsFourRowEvents() {
+            var ds = new RestaurantDBDataSet4();
+            var seen = new List<string>();
+            var rows = new List<RestaurantDBDataSet4.AboutRestaurantRow>();
+            RestaurantDBDataSet4.AboutRestaurantRowChangeEventHandler log(string name) =>
+                (s, e) => { seen.Add(name + " " + e.Action); rows.Add(e.Row); };
+            ds.AboutRestaurant.AboutRestaurantRowChanging += log("changing");
+            ds.AboutRestaurant.AboutRestaurantRowChanged += log("changed");
+            ds.AboutRestaurant.AboutRestaurantRowDeleting += log("deleting");
+            ds.AboutRestaurant.AboutRestaurantRowDeleted += log("deleted");
+
+            RestaurantDBDataSet4.AboutRestaurantRow row = ds.AboutRestaurant.NewAboutRestaurantRow();
+            row[ds.AboutRestaurant.RestaurantNameColumn] = "Spice Hut";
+            ds.AboutRestaurant.AddAboutRestaurantRow(row);
+            row[ds.AboutRestaurant.CityColumn] = "Pune";
+            row.Delete();
+
+            Assert.Equal(new[] { "changing Add", "changed Add", "changing Change", "changed Change", "deleting Delete", "deleted Delete" }, seen);
+            Assert.All(rows, r => Assert.Same(row, r));
         }
 
         private static RestaurantDBDataSet4 Suppliers() {
