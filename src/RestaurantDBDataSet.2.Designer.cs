@@ -24,13 +24,13 @@ namespace SmartRestaurant
 
 			private global::System.Data.DataColumn columnDeposite1;
 
-			private RestaurantDBDataSet.customer1RowChangeEventHandler xw;
+			private RestaurantDBDataSet.customer1RowChangeEventHandler customer1RowChangingHandler;
 
-			private RestaurantDBDataSet.customer1RowChangeEventHandler xx;
+			private RestaurantDBDataSet.customer1RowChangeEventHandler customer1RowChangedHandler;
 
-			private RestaurantDBDataSet.customer1RowChangeEventHandler xy;
+			private RestaurantDBDataSet.customer1RowChangeEventHandler customer1RowDeletingHandler;
 
-			private RestaurantDBDataSet.customer1RowChangeEventHandler xz;
+			private RestaurantDBDataSet.customer1RowChangeEventHandler customer1RowDeletedHandler;
 
 			[global::System.Diagnostics.DebuggerNonUserCode]
 			public customer1DataTable()
@@ -181,12 +181,12 @@ namespace SmartRestaurant
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 				add
 				{
-					this.xw += value;
+					this.customer1RowChangingHandler += value;
 				}
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 				remove
 				{
-					this.xw -= value;
+					this.customer1RowChangingHandler -= value;
 				}
 			}
 
@@ -195,12 +195,12 @@ namespace SmartRestaurant
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 				add
 				{
-					this.xx += value;
+					this.customer1RowChangedHandler += value;
 				}
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 				remove
 				{
-					this.xx -= value;
+					this.customer1RowChangedHandler -= value;
 				}
 			}
 
@@ -209,12 +209,12 @@ namespace SmartRestaurant
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 				add
 				{
-					this.xy += value;
+					this.customer1RowDeletingHandler += value;
 				}
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 				remove
 				{
-					this.xy -= value;
+					this.customer1RowDeletingHandler -= value;
 				}
 			}
 
@@ -223,12 +223,12 @@ namespace SmartRestaurant
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 				add
 				{
-					this.xz += value;
+					this.customer1RowDeletedHandler += value;
 				}
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 				remove
 				{
-					this.xz -= value;
+					this.customer1RowDeletedHandler -= value;
 				}
 			}
 
@@ -361,9 +361,9 @@ namespace SmartRestaurant
 			protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e)
 			{
 				base.OnRowChanged(e);
-				if (this.xx != null)
+				if (this.customer1RowChangedHandler != null)
 				{
-					this.xx(this, new customer1RowChangeEvent((customer1Row)e.Row, e.Action));
+					this.customer1RowChangedHandler(this, new customer1RowChangeEvent((customer1Row)e.Row, e.Action));
 				}
 			}
 
@@ -371,9 +371,9 @@ namespace SmartRestaurant
 			protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e)
 			{
 				base.OnRowChanging(e);
-				if (this.xw != null)
+				if (this.customer1RowChangingHandler != null)
 				{
-					this.xw(this, new customer1RowChangeEvent((customer1Row)e.Row, e.Action));
+					this.customer1RowChangingHandler(this, new customer1RowChangeEvent((customer1Row)e.Row, e.Action));
 				}
 			}
 
@@ -381,9 +381,9 @@ namespace SmartRestaurant
 			protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e)
 			{
 				base.OnRowDeleted(e);
-				if (this.xz != null)
+				if (this.customer1RowDeletedHandler != null)
 				{
-					this.xz(this, new customer1RowChangeEvent((customer1Row)e.Row, e.Action));
+					this.customer1RowDeletedHandler(this, new customer1RowChangeEvent((customer1Row)e.Row, e.Action));
 				}
 			}
 
@@ -391,9 +391,9 @@ namespace SmartRestaurant
 			protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e)
 			{
 				base.OnRowDeleting(e);
-				if (this.xy != null)
+				if (this.customer1RowDeletingHandler != null)
 				{
-					this.xy(this, new customer1RowChangeEvent((customer1Row)e.Row, e.Action));
+					this.customer1RowDeletingHandler(this, new customer1RowChangeEvent((customer1Row)e.Row, e.Action));
 				}
 			}
 
