@@ -1,11 +1,11 @@
 namespace SmartRestaurant {
-    /// &lt;summary&gt;
+    /// <summary>
     ///Represents a strongly typed in-memory cache of data.
-    ///&lt;/summary&gt;
+    ///</summary>
     public partial class RestaurantDBDataSet4 : global::System.Data.DataSet {
-        ///&lt;summary&gt;
+        ///<summary>
         ///Represents strongly named DataRow class.
-        ///&lt;/summary&gt;
+        ///</summary>
         public partial class printBillQueryRow : global::System.Data.DataRow {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -84,9 +84,9 @@ namespace SmartRestaurant {
             }
         }
 
-        ///&lt;summary&gt;
+        ///<summary>
         ///Represents strongly named DataRow class.
-        ///&lt;/summary&gt;
+        ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public class viewpurchaseitemsRow : global::System.Data.DataRow {
 
@@ -299,9 +299,9 @@ namespace SmartRestaurant {
             }
         }
 
-        ///&lt;summary&gt;
+        ///<summary>
         ///Represents strongly named DataRow class.
-        ///&lt;/summary&gt;
+        ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public class PaidBillQueryRow : global::System.Data.DataRow {
 
@@ -689,9 +689,9 @@ namespace SmartRestaurant {
             }
         }
 
-        ///&lt;summary&gt;
+        ///<summary>
         ///Represents strongly named DataRow class.
-        ///&lt;/summary&gt;
+        ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class PaidBillQuery1Row : global::System.Data.DataRow {
 
